@@ -92,4 +92,142 @@ public class DialogTests : IDisposable
 		main.NewUserMenuItem.PerformClick();
 		Assert.Equal(new[] { "Administrators", "Users", "Guests" }, offered);
 	}
+
+	[Fact]
+	public void CreateByName()
+	{
+		AddUser dialog = Create(d => { d.UserNameTextBox.Text = "bob"; d.OkButton.PerformClick(); });
+		Assert.True(dialog.IsDisposed);
+		Assert.Equal(new[] { "The Useraccount has been successfully created." }, messages);
+		Assert.Equal(new[] { "Users" }, GroupsOf("bob"));
+		Assert.Equal("", (string)Stored["users"]["bob"]["password"]);
+		Assert.Equal(new[] { "Administrator", "Guest", "bob" }, Listed);
+		main.TreeView1.SelectedNode = main.TreeView1.Nodes[1];
+		Create(d => { d.UserNameTextBox.Text = "ann"; d.OkButton.PerformClick(); });
+		Assert.Equal(new[] { "Administrators", "Users", "Guests" }, Listed);
+		main.TreeView1.SelectedNode = main.TreeView1.Nodes[0];
+		Assert.Equal(new[] { "Administrator", "Guest", "bob", "ann" }, Listed);
+	}
+
+	[Fact]
+	public void FullNameDescriptionAndDisabled()
+	{
+		Create(d =>
+		{
+			d.UserNameTextBox.Text = "bob";
+			d.FullName.Text = "Bob Builder";
+			d.Comment.Text = "Builds things";
+			d.CheckBox1.Checked = true;
+			d.OkButton.PerformClick();
+		});
+		JToken bob = Stored["users"]["bob"];
+		Assert.Equal(new[] { "Bob Builder", "Builds things", "NO" }, new[] { (string)bob["fullname"], (string)bob["comment"], (string)bob["active"] });
+	}
+
+	// Sets the password, its options and the groups in Advanced, then creates bob.
+	private void CreateWithAdvanced(Action<Advanced> options)
+	{
+		Create(d =>
+		{
+			Later(() => { options(MyProject.Forms.Advanced); MyProject.Forms.Advanced.OkButton.PerformClick(); });
+			d.MoreOptions.PerformClick();
+			d.UserNameTextBox.Text = "bob";
+			d.OkButton.PerformClick();
+		});
+	}
+
+	[Fact]
+	public void PasswordAndItsOptions()
+	{
+		CreateWithAdvanced(a =>
+		{
+			a.TextBox1.Text = "s3cret";
+			a.CheckBox1.Checked = a.CheckBox2.Checked = a.CheckBox3.Checked = true;
+		});
+		JToken bob = Stored["users"]["bob"];
+		Assert.Equal(new[] { "s3cret", "YES", "NO", "False" }, new[] { (string)bob["password"], (string)bob["logonpasswordchg"], (string)bob["passwordchg"], (string)bob["PasswordExpires"] });
+	}
+
+	[Fact]
+	public void ChosenGroupsReplaceUsers()
+	{
+		CreateWithAdvanced(a =>
+		{
+			foreach (string group in new[] { "Administrators", "Guests" })
+			{
+				a.ComboBox1.SelectedItem = group;
+				a.AddButton.PerformClick();
+			}
+		});
+		Assert.Equal(new[] { "Administrators", "Guests" }, GroupsOf("bob"));
+	}
+
+	[Fact]
+	public void CreateOnlyWithAName()
+	{
+		bool[] enabled = null;
+		Create(d =>
+		{
+			bool before = d.OkButton.Enabled;
+			d.UserNameTextBox.Text = "bob";
+			bool typed = d.OkButton.Enabled;
+			d.UserNameTextBox.Text = "";
+			enabled = new[] { before, typed, d.OkButton.Enabled };
+			d.CloseButton.PerformClick();
+		});
+		Assert.Equal(new[] { false, true, false }, enabled);
+	}
+
+	[Fact]
+	public void QuotationMarksAreRefused()
+	{
+		Create(d =>
+		{
+			object tip = d.GetType().GetProperty("ToolTip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+			Control balloon = (Control)tip.GetType().GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tip);
+			foreach (TextBox box in new[] { d.UserNameTextBox, d.FullName, d.Comment })
+			{
+				balloon.Hide();
+				box.Text = "bob";
+				// A typed key reaches the box as WM_CHAR.
+				Message key = Message.Create(box.Handle, 0x0102, (IntPtr)'"', IntPtr.Zero);
+				typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { key });
+				Assert.Equal("bob", box.Text);
+				Assert.True(balloon.Visible);
+			}
+			d.UserNameTextBox.Text = "b\"o\"b";
+			d.FullName.Text = "Bob \"the\" Builder";
+			d.OkButton.PerformClick();
+		});
+		Assert.Equal("Bob the Builder", (string)Stored["users"]["bob"]["fullname"]);
+	}
+
+	[Fact]
+	public void CancelCreatesNothingAndOptionsStartFresh()
+	{
+		Create(d =>
+		{
+			Later(() =>
+			{
+				MyProject.Forms.Advanced.CheckBox3.Checked = true;
+				MyProject.Forms.Advanced.ComboBox1.SelectedItem = "Guests";
+				MyProject.Forms.Advanced.AddButton.PerformClick();
+				MyProject.Forms.Advanced.OkButton.PerformClick();
+			});
+			d.MoreOptions.PerformClick();
+			d.UserNameTextBox.Text = "bob";
+			d.CloseButton.PerformClick();
+		});
+		Assert.Equal(2, Stored["users"].Count());
+		Assert.False(MyProject.Forms.Advanced.CheckBox3.Checked);
+		Assert.Empty(MyProject.Forms.Advanced.ListView1.Items);
+	}
+
+	[Fact]
+	public void FailureIsShown()
+	{
+		Create(d => { d.UserNameTextBox.Text = "Guest"; d.OkButton.PerformClick(); });
+		Assert.Equal("The account already exists.\n", messages[0]);
+		Assert.Equal(new[] { "Guests" }, GroupsOf("Guest"));
+	}
 }
