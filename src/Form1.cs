@@ -59,14 +59,14 @@ namespace lusrmgr
 		internal void RefreshUsers(bool background)
 		{
 			UserList.Clear();
-			bool names = false;
+			bool listing = false;
 			foreach (string line in Command("net user", false).Split('\n'))
 			{
 				if (line.StartsWith("The command completed"))
 				{
-					names = false;
+					listing = false;
 				}
-				else if (names)
+				else if (listing)
 				{
 					// The names stand in columns 25 characters wide.
 					for (int i = 0; i < line.Length; i += 25)
@@ -80,7 +80,7 @@ namespace lusrmgr
 				}
 				else if (line.StartsWith("---"))
 				{
-					names = true;
+					listing = true;
 				}
 			}
 			if (!background)
