@@ -89,6 +89,12 @@ namespace lusrmgr
             MyProject.Forms.Form1.Command("net user \"" + StripQuotes(UserNameTextBox.Text) + "\" \"" + StripQuotes(MyProject.Forms.Advanced.TextBox1.Text) + "\" /ADD" + text, true);
         }
 
+        // The error has been shown; the dialog stays open so that the details can be corrected.
+        if (MyProject.Forms.Form1.ExitCode != 0)
+        {
+            return;
+        }
+
         if (MyProject.Forms.Advanced.CheckBox3.Checked)
             {
                 // Single quotes are escaped because the name sits inside a quoted wmic where

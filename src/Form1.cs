@@ -12,6 +12,8 @@ namespace lusrmgr
 		// The names of the local groups and users, as the account commands list them.
 		internal List<string> GroupList = new List<string>();
 		private List<string> UserList = new List<string>();
+		// The exit code of the last command that Command ran.
+		internal int ExitCode;
 
 		public Form1()
 		{
@@ -33,7 +35,7 @@ namespace lusrmgr
 		}
 
 		// Runs the first word of the command line with the rest as its arguments and returns what it
-		// printed. A failure is shown only where the user must see it.
+		// printed; ExitCode then holds its exit code. A failure is shown only where the user must see it.
 		internal string Command(string command, bool showErrors)
 		{
 			int space = command.IndexOf(' ');
@@ -47,6 +49,7 @@ namespace lusrmgr
 				string output = process.StandardOutput.ReadToEnd();
 				string errors = process.StandardError.ReadToEnd();
 				process.WaitForExit();
+				ExitCode = process.ExitCode;
 				if (showErrors && process.ExitCode != 0)
 				{
 					Interaction.MsgBox(errors, MsgBoxStyle.Critical, "Error");

@@ -124,15 +124,17 @@ public class DialogTests : IDisposable
 		Assert.Equal(new[] { "Bob Builder", "Builds things", "NO" }, new[] { (string)bob["fullname"], (string)bob["comment"], (string)bob["active"] });
 	}
 
-	// Sets the password, its options and the groups in Advanced, then creates bob.
-	private void CreateWithAdvanced(Action<Advanced> options)
+	// Sets the password, its options and the groups in Advanced, then creates the user.
+	private void CreateWithAdvanced(Action<Advanced> options, string name = "bob")
 	{
 		Create(d =>
 		{
 			Later(() => { options(MyProject.Forms.Advanced); MyProject.Forms.Advanced.OkButton.PerformClick(); });
 			d.MoreOptions.PerformClick();
-			d.UserNameTextBox.Text = "bob";
+			d.UserNameTextBox.Text = name;
 			d.OkButton.PerformClick();
+			// A failed create leaves the dialog open.
+			d.Close();
 		});
 	}
 
@@ -226,8 +228,8 @@ public class DialogTests : IDisposable
 	[Fact]
 	public void FailureIsShown()
 	{
-		Create(d => { d.UserNameTextBox.Text = "Guest"; d.OkButton.PerformClick(); });
-		Assert.Equal("The account already exists.\n", messages[0]);
+		CreateWithAdvanced(a => { a.ComboBox1.SelectedItem = "Administrators"; a.AddButton.PerformClick(); }, "Guest");
+		Assert.Equal(new[] { "The account already exists.\n" }, messages);
 		Assert.Equal(new[] { "Guests" }, GroupsOf("Guest"));
 	}
 }
