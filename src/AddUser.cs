@@ -105,7 +105,7 @@ namespace lusrmgr
             if (MyProject.Forms.Advanced.ListView1.Items.Count > 0)
 		    {
 			    // The user is first removed from every group whose net localgroup listing has a
-			    // line starting with the name. Only the groups chosen in Advanced are then added.
+			    // line that is the name. Only the groups chosen in Advanced are then added.
 			    foreach (string group in MyProject.Forms.Form1.GroupList)
 			    {
 				    // The TextBox is used only to split the command output into lines.
@@ -116,7 +116,7 @@ namespace lusrmgr
 				    {
 					    string line = lines[i];
 
-					    if (line.StartsWith(UserNameTextBox.Text))
+					    if (Operators.CompareString(line, StripQuotes(UserNameTextBox.Text), false) == 0)
 					    {
                             MyProject.Forms.Form1.Command("net localgroup \"" + group + "\" /DELETE \"" + StripQuotes(UserNameTextBox.Text) + "\"", false);
                         }
