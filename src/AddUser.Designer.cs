@@ -177,7 +177,7 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.MoreOption_Click);
+                EventHandler value2 = new EventHandler(this.MoreOptions_Click);
                 if (this._MoreOptions != null)
                 {
                     this._MoreOptions.Click -= value2;
@@ -239,7 +239,7 @@ namespace lusrmgr
             set
             {
                 EventHandler value2 = new EventHandler(this.UserNameTextBox_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.TextBox1_KeyPress);
+                KeyPressEventHandler value3 = new KeyPressEventHandler(this.UserNameTextBox_KeyPress);
                 if (this._UserNameTextBox != null)
                 {
                     this._UserNameTextBox.TextChanged -= value2;
@@ -308,7 +308,7 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyPressEventHandler value2 = new KeyPressEventHandler(this.TextBox2_KeyPress);
+                KeyPressEventHandler value2 = new KeyPressEventHandler(this.FullName_KeyPress);
                 if (this._FullName != null)
                 {
                     this._FullName.KeyPress -= value2;
@@ -331,7 +331,7 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyPressEventHandler value2 = new KeyPressEventHandler(this.TextBox3_KeyPress);
+                KeyPressEventHandler value2 = new KeyPressEventHandler(this.Comment_KeyPress);
                 if (this._Comment != null)
                 {
                     this._Comment.KeyPress -= value2;

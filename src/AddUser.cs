@@ -44,7 +44,7 @@ namespace lusrmgr
             }
         }
 
-        private void MoreOption_Click(object sender, EventArgs e)
+        private void MoreOptions_Click(object sender, EventArgs e)
 	    {
             MyProject.Forms.Advanced.ShowDialog();
         }
@@ -144,7 +144,7 @@ namespace lusrmgr
 		    Close();
 	    }
 
-        private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void UserNameTextBox_KeyPress(object sender, KeyPressEventArgs e)
 	    {
             if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
             {
@@ -154,7 +154,7 @@ namespace lusrmgr
             }
         }
 
-        private void TextBox2_KeyPress(object sender, KeyPressEventArgs e)
+        private void FullName_KeyPress(object sender, KeyPressEventArgs e)
 	    {
             if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
             {
@@ -163,7 +163,7 @@ namespace lusrmgr
             }
         }
 
-        private void TextBox3_KeyPress(object sender, KeyPressEventArgs e)
+        private void Comment_KeyPress(object sender, KeyPressEventArgs e)
 	    {
             if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
             {
