@@ -139,8 +139,7 @@ namespace lusrmgr
 			    MyProject.Forms.Form1.RefreshUsers(true);
 		    }
 
-		    // A style of 64 shows the information icon.
-		    Interaction.MsgBox("The Useraccount has been successfully created.", (MsgBoxStyle)Conversions.ToInteger("64"), "Useraccount created");
+		    Interaction.MsgBox("The Useraccount has been successfully created.", MsgBoxStyle.Information, "Useraccount created");
 		    Close();
 	    }
 
