@@ -111,11 +111,8 @@ namespace lusrmgr
 				    // The TextBox is used only to split the command output into lines.
 				    TextBox outputBox = new TextBox();
 				    outputBox.Text = MyProject.Forms.Form1.Command("net localgroup \"" + group + "\"", false);
-				    string[] lines = outputBox.Lines;
-				    for (int i = 0; i < lines.Length; i = checked(i + 1))
+				    foreach (string line in outputBox.Lines)
 				    {
-					    string line = lines[i];
-
 					    if (Operators.CompareString(line, StripQuotes(UserNameTextBox.Text), false) == 0)
 					    {
                             MyProject.Forms.Form1.Command("net localgroup \"" + group + "\" /DELETE \"" + StripQuotes(UserNameTextBox.Text) + "\"", false);
