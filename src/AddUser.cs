@@ -51,42 +51,42 @@ namespace lusrmgr
 
         private void OkButton_Click(object sender, EventArgs e)
 	    {
-		string text = null;
+		string options = null;
 
 		    if (Operators.CompareString(FullName.Text, null, false) != 0)
 		    {
 			    // Each option begins with a space, so the options can be appended directly after
 			    // /ADD.
-			    text = text + " /FULLNAME:\"" + StripQuotes(FullName.Text) + "\"";
+			    options = options + " /FULLNAME:\"" + StripQuotes(FullName.Text) + "\"";
 		    }
 
 		    if (Operators.CompareString(Comment.Text, null, false) != 0)
 		    {
-			    text = text + " /COMMENT:\"" + StripQuotes(Comment.Text) + "\"";
+			    options = options + " /COMMENT:\"" + StripQuotes(Comment.Text) + "\"";
 		    }
 
 		    if (CheckBox1.Checked)
 		    {
-			    text += " /ACTIVE:NO";
+			    options += " /ACTIVE:NO";
 		    }
 
 		    if (MyProject.Forms.Advanced.CheckBox1.Checked)
             {
-                text += " /LOGONPASSWORDCHG:YES";
+                options += " /LOGONPASSWORDCHG:YES";
             }
 
             if (MyProject.Forms.Advanced.CheckBox2.Checked)
             {
-                text += " /PASSWORDCHG:NO";
+                options += " /PASSWORDCHG:NO";
             }                                                          
 
             if (Operators.CompareString(MyProject.Forms.Advanced.TextBox1.Text, null, false) == 0)
         {
-            MyProject.Forms.Form1.Command("net user \"" + StripQuotes(UserNameTextBox.Text) + "\" /ADD " + text, true);
+            MyProject.Forms.Form1.Command("net user \"" + StripQuotes(UserNameTextBox.Text) + "\" /ADD " + options, true);
         }
         else
         {
-            MyProject.Forms.Form1.Command("net user \"" + StripQuotes(UserNameTextBox.Text) + "\" \"" + StripQuotes(MyProject.Forms.Advanced.TextBox1.Text) + "\" /ADD" + text, true);
+            MyProject.Forms.Form1.Command("net user \"" + StripQuotes(UserNameTextBox.Text) + "\" \"" + StripQuotes(MyProject.Forms.Advanced.TextBox1.Text) + "\" /ADD" + options, true);
         }
 
         // The error has been shown; the dialog stays open so that the details can be corrected.
