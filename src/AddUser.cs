@@ -142,28 +142,28 @@ namespace lusrmgr
 
         private void UserNameTextBox_KeyPress(object sender, KeyPressEventArgs e)
 	    {
-            if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
+            if (e.KeyChar == '"')
             {
                 // The key character is replaced, so the quote is never inserted into the text box.
-                e.KeyChar = Conversions.ToChar("");
+                e.KeyChar = '\0';
                 ToolTip1.Show("Quotation marks are not allowed due to compatibility reasons.", UserNameTextBox, 3000);
             }
         }
 
         private void FullName_KeyPress(object sender, KeyPressEventArgs e)
 	    {
-            if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
+            if (e.KeyChar == '"')
             {
-                e.KeyChar = Conversions.ToChar("");
+                e.KeyChar = '\0';
                 ToolTip1.Show("Quotation marks are not allowed due to compatibility reasons.", FullName, 3000);
             }
         }
 
         private void Comment_KeyPress(object sender, KeyPressEventArgs e)
 	    {
-            if (Operators.CompareString(Conversions.ToString(e.KeyChar), Conversions.ToString('\"'), false) == 0)
+            if (e.KeyChar == '"')
             {
-                e.KeyChar = Conversions.ToChar("");
+                e.KeyChar = '\0';
                 ToolTip1.Show("Quotation marks are not allowed due to compatibility reasons.", Comment, 3000);
             }
         }
