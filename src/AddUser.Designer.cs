@@ -177,15 +177,15 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.MoreOptions_Click);
+                EventHandler handler = new EventHandler(this.MoreOptions_Click);
                 if (this._MoreOptions != null)
                 {
-                    this._MoreOptions.Click -= value2;
+                    this._MoreOptions.Click -= handler;
                 }
                 this._MoreOptions = value;
                 if (this._MoreOptions != null)
                 {
-                    this._MoreOptions.Click += value2;
+                    this._MoreOptions.Click += handler;
                 }
             }
         }
@@ -201,15 +201,15 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.OkButton_Click);
+                EventHandler handler = new EventHandler(this.OkButton_Click);
                 if (this._OkButton != null)
                 {
-                    this._OkButton.Click -= value2;
+                    this._OkButton.Click -= handler;
                 }
                 this._OkButton = value;
                 if (this._OkButton != null)
                 {
-                    this._OkButton.Click += value2;
+                    this._OkButton.Click += handler;
                 }
             }
         }
@@ -238,19 +238,19 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.UserNameTextBox_TextChanged);
-                KeyPressEventHandler value3 = new KeyPressEventHandler(this.UserNameTextBox_KeyPress);
+                EventHandler textChangedHandler = new EventHandler(this.UserNameTextBox_TextChanged);
+                KeyPressEventHandler keyPressHandler = new KeyPressEventHandler(this.UserNameTextBox_KeyPress);
                 if (this._UserNameTextBox != null)
                 {
-                    this._UserNameTextBox.TextChanged -= value2;
-                    this._UserNameTextBox.KeyPress -= value3;
+                    this._UserNameTextBox.TextChanged -= textChangedHandler;
+                    this._UserNameTextBox.KeyPress -= keyPressHandler;
                 }
 
                 this._UserNameTextBox = value;
                 if (this._UserNameTextBox != null)
                 {
-                    this._UserNameTextBox.TextChanged += value2;
-                    this._UserNameTextBox.KeyPress += value3;
+                    this._UserNameTextBox.TextChanged += textChangedHandler;
+                    this._UserNameTextBox.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -308,15 +308,15 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyPressEventHandler value2 = new KeyPressEventHandler(this.FullName_KeyPress);
+                KeyPressEventHandler handler = new KeyPressEventHandler(this.FullName_KeyPress);
                 if (this._FullName != null)
                 {
-                    this._FullName.KeyPress -= value2;
+                    this._FullName.KeyPress -= handler;
                 }
                 this._FullName = value;
                 if (this._FullName != null)
                 {
-                    this._FullName.KeyPress += value2;
+                    this._FullName.KeyPress += handler;
                 }
             }
         }
@@ -331,15 +331,15 @@ namespace lusrmgr
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyPressEventHandler value2 = new KeyPressEventHandler(this.Comment_KeyPress);
+                KeyPressEventHandler handler = new KeyPressEventHandler(this.Comment_KeyPress);
                 if (this._Comment != null)
                 {
-                    this._Comment.KeyPress -= value2;
+                    this._Comment.KeyPress -= handler;
                 }
                 this._Comment = value;
                 if (this._Comment != null)
                 {
-                    this._Comment.KeyPress += value2;
+                    this._Comment.KeyPress += handler;
                 }
             }
         }

@@ -153,15 +153,15 @@ namespace lusrmgr
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.AddButton_Click);
+				EventHandler handler = new EventHandler(this.AddButton_Click);
 				if (this._AddButton != null)
 				{
-					this._AddButton.Click -= value2;
+					this._AddButton.Click -= handler;
 				}
 				this._AddButton = value;
 				if (this._AddButton != null)
 				{
-					this._AddButton.Click += value2;
+					this._AddButton.Click += handler;
 				}
 			}
 		}

@@ -70,15 +70,15 @@ namespace lusrmgr
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.NewUserMenuItem_Click);
+				EventHandler handler = new EventHandler(this.NewUserMenuItem_Click);
 				if (this._NewUserMenuItem != null)
 				{
-					this._NewUserMenuItem.Click -= value2;
+					this._NewUserMenuItem.Click -= handler;
 				}
 				this._NewUserMenuItem = value;
 				if (this._NewUserMenuItem != null)
 				{
-					this._NewUserMenuItem.Click += value2;
+					this._NewUserMenuItem.Click += handler;
 				}
 			}
 		}
@@ -89,15 +89,15 @@ namespace lusrmgr
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				TreeViewEventHandler value2 = new TreeViewEventHandler(this.TreeView1_AfterSelect);
+				TreeViewEventHandler handler = new TreeViewEventHandler(this.TreeView1_AfterSelect);
 				if (this._TreeView1 != null)
 				{
-					this._TreeView1.AfterSelect -= value2;
+					this._TreeView1.AfterSelect -= handler;
 				}
 				this._TreeView1 = value;
 				if (this._TreeView1 != null)
 				{
-					this._TreeView1.AfterSelect += value2;
+					this._TreeView1.AfterSelect += handler;
 				}
 			}
 		}
